@@ -20,10 +20,10 @@ public class RalroniaAbpNotificationCenterEntityFrameworkCoreModule : AbpModule
         // custom class, so injecting the entity repository interface resolves to these types.
         context.Services.AddAbpDbContext<NotificationCenterDbContext>(options =>
         {
-                options.AddRepository<Notification, EfCoreNotificationRepository>();
-                options.AddRepository<UserNotification, EfCoreUserNotificationRepository>();
-                options.AddRepository<NotificationSubscription, EfCoreNotificationSubscriptionRepository>();
-                options.AddRepository<NotificationTemplate, EfCoreNotificationTemplateRepository>();
+            options.AddRepository<Notification, EfCoreNotificationRepository>();
+            options.AddRepository<UserNotification, EfCoreUserNotificationRepository>();
+            options.AddRepository<NotificationSubscription, EfCoreNotificationSubscriptionRepository>();
+            options.AddRepository<NotificationTemplate, EfCoreNotificationTemplateRepository>();
         });
     }
 }
